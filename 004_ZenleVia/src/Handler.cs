@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Concurrent;
+using DeviceProcessor;
+using log4net;
+using Caldavel.FDCPOSLibrary;
+using ZenleVia.MessageEntity;
+using ZenleVia.MessageEntity.Incoming;
+using ZenleVia.MessageEntity.Outgoing;
+
+namespace ZenleVia
+{
+    public partial class Handler : IHandler<byte[], IcCardReaderMessageBase>, IFdcCommunicableController
+    {
+        /// <summary>
+        /// Only a state event reporting an inserted card returns normally; any other incoming
+        /// message type or state throws.
+        /// </summary>
+        public void Process(DeviceProcessor.IContext<byte[], IcCardReaderMessageBase> context)
+        {
+            var rcv = context.Incoming.Message;
+            switch (rcv)
+            {
+                // Matches on both the runtime type and the State value, so other reader states
+                // fall through to default.
+                case CardReaderStateEvent m when m.State == CardReaderState.CardInserted:
+                    return;
+                default:
+                    throw new ArgumentNullException();
+            }
+        }
+    }
+}
