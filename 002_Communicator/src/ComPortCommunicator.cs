@@ -88,6 +88,28 @@ namespace Communicator
             }
         }
 
+        public bool Write(T message, object extraControlParameter)
+        {
+            // A serial port has one target, so there is nothing for the parameter to choose.
+            return Write(message);
+        }
+
+        void MsgCutter_OnMessageCut(object sender, EventArgs e)
+        {
+            var data = this.MessageCutter.Message;
+            try
+            {
+                var message = (T)parser.Deserialize(data);
+                logger.Debug($"{this.comPort.PortName} <---Incoming: {message.ToLogString()}\r\n     0x{data.ToHexLogString()}");
+                OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], T>() { Data = data, Message = message });
+            }
+            catch (Exception ex)
+            {
+                // Caught here so that the cutter finishes its frame and the link goes on.
+                logger.Error($"{this.comPort.PortName} Exception in MsgCutter_OnMessageCut(...) for 0x{data.ToHexLogString()}:\r\n{ex}");
+            }
+        }
+
         public void Dispose()
         {
             try

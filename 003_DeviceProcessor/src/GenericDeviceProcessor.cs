@@ -8,7 +8,7 @@ namespace DeviceProcessor
     {
         public IContext<TRaw, TMessage> Context { get; }
 
-        public IList<IInterceptor<TRaw, TMessage>> Interceptors { get; }
+        public IList<IInterceptor<TRaw, TMessage>> Interceptors { get; } = new List<IInterceptor<TRaw, TMessage>>();
 
         public ICommunicator<TRaw, TMessage> Communicator { get; }
 
@@ -55,8 +55,10 @@ namespace DeviceProcessor
 
         public bool Start()
         {
-            // The handler is initialized before the communicator starts, so it is ready before any
-            // data can arrive.
+            // Interceptors get the processor first, then the handler is initialized before the
+            // communicator starts, so both are ready before any data can arrive.
+            foreach (var interceptor in Interceptors)
+                interceptor.Init(this);
             Context.Handler.Init(Context);
             return Communicator.Start();
         }

@@ -12,6 +12,22 @@ namespace ZenleVia
     public partial class Handler : IHandler<byte[], IcCardReaderMessageBase>, IFdcCommunicableController
     {
         /// <summary>
+        /// One id per handler, fixed for its life.
+        /// </summary>
+        public Guid Id { get; } = Guid.NewGuid();
+
+        public Func<string, bool> BroadcastMessageViaFdc { get; set; }
+
+        public Func<string, Tuple<string, OverallResult>> OnMessageReceivedViaFdc { get; set; }
+
+        /// <summary>
+        /// Nothing to set up: the handler reads all it needs from the context given to Process.
+        /// </summary>
+        public void Init(DeviceProcessor.IContext<byte[], IcCardReaderMessageBase> context)
+        {
+        }
+
+        /// <summary>
         /// Only a state event reporting an inserted card returns normally; any other incoming
         /// message type or state throws.
         /// </summary>

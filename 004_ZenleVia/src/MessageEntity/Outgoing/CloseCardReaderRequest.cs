@@ -25,5 +25,7 @@ namespace ZenleVia.MessageEntity.Outgoing
         {
             this.reason = reason;
         }
+
+        public CloseCardReaderReason Reason => reason;
     }
 }

@@ -8,7 +8,13 @@ namespace ZenleVia.MessageEntity.Outgoing
     public class DisplayRequest : IcCardReaderMessageBase
     {
         public DisplayRequest(string textWithFormat, int howLongToStayOnScreen)
-        {       
+        {
+            TextWithFormat = textWithFormat;
+            HowLongToStayOnScreen = howLongToStayOnScreen;
         }
+
+        public string TextWithFormat { get; }
+
+        public int HowLongToStayOnScreen { get; }
     }
 }

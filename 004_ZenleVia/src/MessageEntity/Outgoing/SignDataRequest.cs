@@ -9,7 +9,9 @@ namespace ZenleVia.MessageEntity.Outgoing
     {
         public SignDataRequest(byte[] data)
         {
-
+            Data = data;
         }
+
+        public byte[] Data { get; }
     }
 }

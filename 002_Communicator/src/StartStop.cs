@@ -1,0 +1,8 @@
+namespace Communicator
+{
+    public enum StartStop
+    {
+        NotYetStart,
+        Started
+    }
+}
