@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 using Communicator;
@@ -31,12 +32,12 @@ namespace Tests
             public void Dispose() { }
         }
 
-        class Recorder : IHandler<byte[], IcCardReaderMessageBase>, IInterceptor<byte[], IcCardReaderMessageBase>
+        public class Recorder : IHandler<byte[], IcCardReaderMessageBase>, IInterceptor<byte[], IcCardReaderMessageBase>
         {
-            public List<object> Seen = new List<object>();
-            public void Init(IContext<byte[], IcCardReaderMessageBase> context) => Seen.Add("handler init");
-            public void Init(IDeviceProcessor<byte[], IcCardReaderMessageBase> processor) => Seen.Add(processor);
-            public void Process(IContext<byte[], IcCardReaderMessageBase> context) => Seen.Add(context.Incoming.Message);
+            public ConcurrentQueue<object> Seen = new ConcurrentQueue<object>();
+            public void Init(IContext<byte[], IcCardReaderMessageBase> context) => Seen.Enqueue("handler init");
+            public void Init(IDeviceProcessor<byte[], IcCardReaderMessageBase> processor) => Seen.Enqueue(processor);
+            public void Process(IContext<byte[], IcCardReaderMessageBase> context) => Seen.Enqueue(context.Incoming.Message);
         }
 
         [Fact]

@@ -117,6 +117,8 @@ namespace Communicator
                         continueParseStack.Clear();
 
                         deserializeParser.Deserialize(a.Data);
+                        foreach (var m in continueParseStack)
+                            OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], T>() { Data = a.Data, Message = (T)m });
                     }
                     #endregion
                 }
@@ -131,7 +133,7 @@ namespace Communicator
             // the low byte at index 0, so port 9001 (0x2329) gives 0x23 at [1] and 0x29 at [0],
             // and the order here sends 0x23, 0x29. The subnet and node values are cut to their low
             // byte.
-            SingletonHeartBeatAndTcpServerCommunicator.Default.Start(fcServerTcpListeningIpAddress, pumpServerTcpListeningPortNumber, pumpServerHeartBeatUdpListeningPortNumber, fcServerHeartBeatUdpListeningPortNumber, fcClientHeartBeatUdpBroadcastToIpAddress, new byte[]{
+            SingletonHeartBeatAndTcpServerCommunicator.Default.Start(fcServerTcpListeningIpAddress, fcServerTcpListeningPortNumber, pumpServerHeartBeatUdpListeningPortNumber, fcServerHeartBeatUdpListeningPortNumber, fcClientHeartBeatUdpBroadcastToIpAddress, new byte[]{
                 fcServerTcpListeningIpAddress.Split('.').Select(s=>Byte.Parse(s)).ToArray()[0],
                 fcServerTcpListeningIpAddress.Split('.').Select(s=>Byte.Parse(s)).ToArray()[1],
                 fcServerTcpListeningIpAddress.Split('.').Select(s=>Byte.Parse(s)).ToArray()[2],
@@ -317,6 +319,8 @@ namespace Communicator
                         continueParseStack.Clear();
 
                         deserializeParser.Deserialize(bytes.Take(count).ToArray());
+                        foreach (var m in continueParseStack)
+                            OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], T>() { Data = bytes.Take(count).ToArray(), Message = (T)m });
                     }
                 }
                 catch (Exception ex)
