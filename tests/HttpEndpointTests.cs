@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Text;
 using System.Web.Http.Results;
 using Communicator.HttpServerWebApiCommunicator;
@@ -33,14 +32,7 @@ namespace Tests
 
         readonly EchoHandler handler = new EchoHandler();
 
-        static string Url()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return $"http://127.0.0.1:{port}/";
-        }
+        static string Url() => $"http://127.0.0.1:{PumpLinkFixture.FreePort()}/";
 
         string Call(Func<HttpClient, string, HttpResponseMessage> send)
         {

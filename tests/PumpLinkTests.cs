@@ -29,7 +29,7 @@ namespace Tests
         public readonly ManualResetEventSlim Connected = new ManualResetEventSlim();
         private readonly Timer heartbeats;
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
