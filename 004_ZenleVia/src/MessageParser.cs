@@ -40,7 +40,7 @@ namespace ZenleVia
             {
                 CardReaderStateEvent m => new[] { (byte)m.State },
                 CloseCardReaderRequest m => new[] { (byte)m.Reason },
-                DisplayRequest m => BitConverter.GetBytes(BinaryPrimitives.ReverseEndianness(m.HowLongToStayOnScreen)).Concat(Encoding.UTF8.GetBytes(m.TextWithFormat)).ToArray(),
+                DisplayRequest m => BigEndian(m.HowLongToStayOnScreen).Concat(Encoding.UTF8.GetBytes(m.TextWithFormat)).ToArray(),
                 SignDataRequest m => m.Data,
                 _ => new byte[0]
             };
@@ -50,6 +50,13 @@ namespace ZenleVia
             frame.Add((byte)(crc >> 8));
             frame.Add((byte)crc);
             return frame.ToArray();
+
+            static byte[] BigEndian(int value)
+            {
+                var bytes = new byte[4];
+                BinaryPrimitives.WriteInt32BigEndian(bytes, value);
+                return bytes;
+            }
         }
 
         protected override MessageTemplateBase DeserializeMessage(byte[] data)
