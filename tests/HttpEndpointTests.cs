@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Text;
+using System.Threading;
 using System.Web.Http.Results;
 using Communicator.HttpServerWebApiCommunicator;
 using DeviceProcessor;
@@ -65,6 +66,23 @@ namespace Tests
         {
             handler.QueueNothing = true;
             Assert.Equal("\"Default - response failed to dequeue\"", Call((c, url) => c.GetAsync(url + "api/HttpServer/7").Result));
+        }
+
+        [Fact]
+        public void RequestsAtTheSameTimeGetTheirOwnReplies()
+        {
+            var url = Url();
+            var link = new HttpServerWebApiCommunicator(url);
+            using var processor = new GenericDeviceProcessor<string, BaseHttpMessage<string>>(handler, link);
+            // Holds each request after its reply is queued until the other's is queued too.
+            var bothQueued = new Barrier(2);
+            link.OnDataReceived += (s, a) => bothQueued.SignalAndWait(5000);
+            Assert.True(processor.Start());
+            using var client = new HttpClient();
+            var first = client.GetStringAsync(url + "api/HttpServer/1");
+            var second = client.GetStringAsync(url + "api/HttpServer/2");
+            Assert.Equal("\"reply to 1\"", first.Result);
+            Assert.Equal("\"reply to 2\"", second.Result);
         }
 
         [Fact]

@@ -15,14 +15,15 @@ using static Tests.CardReaderProgramTests;
 namespace Tests
 {
     /// <summary>
-    /// The FC at 127.0.0.1 and a pump stand-in at 127.0.0.2: a UDP socket that sends heartbeats
-    /// and a TCP listener. The communicator binds process-wide sockets once, so one serves all.
+    /// The FC at 127.0.0.1, broadcasting its heartbeat on 127.255.255.255, and a pump stand-in at
+    /// 127.0.0.2: UDP sockets that send heartbeats and hear the FC's, and a TCP listener. The
+    /// communicator binds process-wide sockets once, so one serves all.
     /// </summary>
     public sealed class PumpLinkFixture : IDisposable
     {
-        public static readonly IPAddress Fc = IPAddress.Parse("127.0.0.1"), Pump = IPAddress.Parse("127.0.0.2");
+        public static readonly IPAddress Fc = IPAddress.Parse("127.0.0.1"), Pump = IPAddress.Parse("127.0.0.2"), Broadcast = IPAddress.Parse("127.255.255.255");
         public readonly int FcTcpPort = FreePort(), PumpTcpPort = FreePort(), FcUdpPort = FreePort(), PumpUdpPort = FreePort();
-        public readonly UdpClient PumpUdp;
+        public readonly UdpClient PumpUdp, PumpHeartbeatUdp;
         public readonly TcpListener PumpListener;
         public readonly DeviceProcessorTests.Recorder Handler = new DeviceProcessorTests.Recorder();
         public readonly GenericDeviceProcessor<byte[], IcCardReaderMessageBase> Processor;
@@ -40,16 +41,17 @@ namespace Tests
 
         public PumpLinkFixture()
         {
-            PumpUdp = new UdpClient(new IPEndPoint(Pump, PumpUdpPort));
+            PumpUdp = new UdpClient(new IPEndPoint(Broadcast, PumpUdpPort));
+            PumpHeartbeatUdp = new UdpClient(new IPEndPoint(Pump, 0));
             PumpListener = new TcpListener(Pump, PumpTcpPort);
             PumpListener.Start();
             var link = new HengShan_TQC_IFsfMessageTcpIpCommunicator<IcCardReaderMessageBase>(new MessageParser(), new MessageParser(), new MessageParser(),
-                PumpUdpPort, FcUdpPort, Pump.ToString(), Pump.ToString(), PumpTcpPort, Fc.ToString(), FcTcpPort, 2, 9);
+                PumpUdpPort, FcUdpPort, Broadcast.ToString(), Pump.ToString(), PumpTcpPort, Fc.ToString(), FcTcpPort, 2, 9);
             link.OnConnected += (s, a) => Connected.Set();
             Processor = new GenericDeviceProcessor<byte[], IcCardReaderMessageBase>(Handler, link);
             Assert.True(Processor.Start());
             var heartbeat = new byte[] { 127, 0, 0, 2, (byte)(PumpTcpPort >> 8), (byte)PumpTcpPort, 1, 1 };
-            heartbeats = new Timer(_ => PumpUdp.Send(heartbeat, heartbeat.Length, new IPEndPoint(Fc, FcUdpPort)), null, 0, 300);
+            heartbeats = new Timer(_ => PumpHeartbeatUdp.Send(heartbeat, heartbeat.Length, new IPEndPoint(Fc, FcUdpPort)), null, 0, 300);
         }
 
         public void Dispose()
@@ -57,6 +59,7 @@ namespace Tests
             heartbeats.Dispose();
             PumpListener.Stop();
             PumpUdp.Dispose();
+            PumpHeartbeatUdp.Dispose();
         }
     }
 
@@ -84,6 +87,12 @@ namespace Tests
             // What the pump sends back on that connection reaches the handler too.
             pumpSide.GetStream().Write(new MessageParser().Serialize(new SignDataResponse()));
             WaitFor(() => f.Handler.Seen.OfType<SignDataResponse>().Any());
+
+            // The pump goes away: the reconnects on its heartbeats fail, and Write says so.
+            f.PumpListener.Stop();
+            pumpSide.Close();
+            Thread.Sleep(1500);
+            Assert.False(f.Processor.Communicator.Write(request));
         }
 
         [Fact]

@@ -127,8 +127,8 @@ namespace Communicator
 
         public bool Start()
         {
-            // Only the first call after construction or Dispose attaches the handler and opens the
-            // port; later calls return false.
+            // Only the first call after construction, Dispose or a failed open attaches the handler
+            // and opens the port; later calls return false.
             if (Interlocked.CompareExchange(ref isStarted, 1, 0) == 0)
             {
                 this.comPort.DataReceived += Port_DataReceived;
@@ -141,6 +141,8 @@ namespace Communicator
                 catch (Exception ex)
                 {
                     logger.Error($"Open ComPort exceptioned: {ex}");
+                    this.comPort.DataReceived -= Port_DataReceived;
+                    isStarted = 0;
                     return false;
                 }
             }

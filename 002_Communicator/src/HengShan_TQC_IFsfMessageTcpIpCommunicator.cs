@@ -76,10 +76,9 @@ namespace Communicator
             //Step2.  Setup Singleton Tcp server&client which will used for just receiving tqc pump's heartbeat
             SingletonHeartBeatAndTcpServerCommunicator.Default.OnDataReceived += (s, a) =>
             {
-                // Heartbeats carry the "UDP_HeartBeat," prefix followed by the sender address. The
-                // Contains test on the pump address is a substring match, so one pump address can
-                // also match another that contains it.
-                if (a.Sender.Contains("UDP_HeartBeat,") && a.Sender.Contains(pumpServerTcpListeningIpAddress))
+                // Heartbeats carry the "UDP_HeartBeat," prefix followed by the sender address, which
+                // must be this pump's address as a whole.
+                if (a.Sender == "UDP_HeartBeat," + pumpServerTcpListeningIpAddress)
                 {
                     //udp heart beat
                     lastHeartbeatReceivedTime = DateTime.Now;
@@ -187,9 +186,9 @@ namespace Communicator
             }
 
             #region Send Tcp
-            logger.Debug($"TCP to {this.tcpClient.Client.RemoteEndPoint} Outgoing--->: {message.ToLogString()}" + "\r\n     0x" + msg.ToHexLogString());
             try
             {
+                logger.Debug($"TCP to {this.tcpClient.Client.RemoteEndPoint} Outgoing--->: {message.ToLogString()}" + "\r\n     0x" + msg.ToHexLogString());
                 // The lock serializes concurrent writers so that the bytes of two messages are not
                 // interleaved on the socket.
                 lock (syncObject)
@@ -199,8 +198,8 @@ namespace Communicator
             }
             catch (Exception ex)
             {
-                // Any send failure marks the link broken. The link is rebuilt only after the next
-                // heartbeat.
+                // Any send failure, or a client that a failed reconnect left disposed, marks the link
+                // broken. The link is rebuilt only after the next heartbeat.
                 logger.Error("Send tcp msg to " + pumpServerTcpListeningIpAddress + " Write(...) exceptioned, will treat as tcp connection broken, detail: " + ex.ToString());
                 OnDisconnected?.Invoke(this, null);
                 isTcpBroken = true;
@@ -296,6 +295,9 @@ namespace Communicator
             {
                 logger.Info("Unexpected Tcp client EndReceive from " + pumpServerTcpListeningIpAddress + " exceptioned: " + ex.ToString() + 
                     "\r\n will treat as tcp connection broken...");
+                // A read left pending on a client that a reconnect has since replaced says nothing
+                // of the current link.
+                if (temp != null && temp.Item1 != this.tcpClient) return;
                 OnDisconnected?.Invoke(this, null);
                 isTcpBroken = true;
                 return;
@@ -392,7 +394,7 @@ namespace Communicator
                     // indefinitely if the address cannot be bound.
                     SetupTcpServerConnectionUntilDone(fcServerTcpListeningIpAddress, fcServerTcpListeningPortNumber);
 
-                    heartBeatSendUdpClient = new UdpClient();
+                    heartBeatSendUdpClient = new UdpClient() { EnableBroadcast = true };
                     /* The remotePeerUdpListeningPortNumber must be a fixed value, and as us FC, we can have freedom to bind it in different ip 
                       * since us it listens on TCP. And so we also need to bind it here to tell pump/TQC what's our 
                       * exact ip address, 
@@ -530,10 +532,10 @@ namespace Communicator
                 catch (Exception ex)
                 {
                     logger.Info("Tcp client EndReceive exceptioned: " + ex + "\r\n will close this tcp client");
+                    // RemoteEndPoint is read before Close, since a closed socket throws on it.
+                    var sender = (temp.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString();
                     temp.Item1.Client.Close();
-                    // RemoteEndPoint is read after Close here. If it throws, the exception escapes
-                    // the callback.
-                    OnDisconnected?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Sender = (temp.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString() });
+                    OnDisconnected?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Sender = sender });
                     return;
                 }
 
@@ -563,9 +565,10 @@ namespace Communicator
                 }
                 catch (Exception ex)
                 {
+                    var sender = (temp.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString();
                     temp.Item1.Client.Close();
                     logger.Error(" Exception in Tcp_DataReceived(...):\r\n" + ex.ToString());
-                    OnDisconnected?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Sender = (temp.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString() });
+                    OnDisconnected?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Sender = sender });
                 }
             }
 

@@ -11,6 +11,8 @@ namespace ZenleVia
 {
     public partial class Handler : IHandler<byte[], IcCardReaderMessageBase>, IFdcCommunicableController
     {
+        private static ILog logger = LogManager.GetLogger("ZenleVia");
+
         /// <summary>
         /// One id per handler, fixed for its life.
         /// </summary>
@@ -28,8 +30,8 @@ namespace ZenleVia
         }
 
         /// <summary>
-        /// Only a state event reporting an inserted card returns normally; any other incoming
-        /// message type or state throws.
+        /// Only a state event reporting an inserted card is accepted; any other incoming message
+        /// type or state is refused with an error in the log.
         /// </summary>
         public void Process(DeviceProcessor.IContext<byte[], IcCardReaderMessageBase> context)
         {
@@ -41,7 +43,8 @@ namespace ZenleVia
                 case CardReaderStateEvent m when m.State == CardReaderState.CardInserted:
                     return;
                 default:
-                    throw new ArgumentNullException();
+                    logger.Error($"Refused {rcv.ToLogString()}: only a card-inserted state event is accepted");
+                    return;
             }
         }
     }

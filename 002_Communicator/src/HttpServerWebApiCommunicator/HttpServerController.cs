@@ -34,9 +34,9 @@ namespace Communicator.HttpServerWebApiCommunicator
 
         public IHttpActionResult Get(int id)
         {
-            // Every incoming message gets the empty Guid as Id, so the reply lookup matches the
-            // queued entry keyed by that Guid.
-            var msg = new SimpleHttpIncomingMessage(default(Guid), this) { Content = id.ToString() };
+            // Every incoming message gets a new Id, so the reply lookup finds the entry queued for
+            // this request alone.
+            var msg = new SimpleHttpIncomingMessage(Guid.NewGuid(), this) { Content = id.ToString() };
             return ProcessMessaging(msg);
 
         }
@@ -52,7 +52,7 @@ namespace Communicator.HttpServerWebApiCommunicator
         public async Task<IHttpActionResult> InitiateCarPlateTrx()
         {
             var bodyContent = await Request.Content.ReadAsStringAsync();
-            var msg = new SimpleHttpIncomingMessage(default(Guid), this) { Content = bodyContent };
+            var msg = new SimpleHttpIncomingMessage(Guid.NewGuid(), this) { Content = bodyContent };
             return ProcessMessaging(msg);
 
         }
