@@ -91,6 +91,9 @@ namespace Tests
             var version = FDCGlobal.ProtocolVersion;
             try
             {
+                // Before any setter: "," is the decimal separator and there is no thousand separator.
+                Assert.Equal(12.5, FDCConvert.ToDouble("12,5"));
+                Assert.Equal("12,5", FDCConvert.ToString(12.5m));
                 FDCConvert.DecimalSeparator = ",";
                 Assert.Equal("12,5", FDCConvert.ToString(12.5));
                 Assert.Equal(12.5, FDCConvert.ToDouble("12,5"));
@@ -116,7 +119,7 @@ namespace Tests
         public void OverallResultFromText()
         {
             Assert.Equal(OverallResult.NoLogon, FDCConvert.OverallResultToInt("NoLogon"));
-            Assert.Equal(OverallResult.Success, FDCConvert.OverallResultToInt("Whatever"));
+            Assert.Equal(OverallResult.Failure, FDCConvert.OverallResultToInt("Whatever"));
         }
 
         [Fact]
@@ -145,6 +148,8 @@ namespace Tests
                 crypter.EncryptTextToFile("saved text", file);
                 Assert.DoesNotContain("saved text", File.ReadAllText(file));
                 Assert.Equal("saved text", crypter.DecryptTextFromFile(file).TrimEnd());
+                crypter.EncryptTextToFile("short", file);
+                Assert.Equal("short", crypter.DecryptTextFromFile(file).TrimEnd());
             }
             finally { File.Delete(file); }
         }

@@ -391,9 +391,9 @@ namespace Caldavel.FDCPOSLibrary
         {
             try
             {
-                // Open the file for writing.
+                // Open the file for writing, emptied of what it held before.
                 System.IO.FileStream stream = System.IO.File.Open(FileName,
-                    System.IO.FileMode.OpenOrCreate);
+                    System.IO.FileMode.Create);
 
                 // Create writing crypto stream.
                 System.Security.Cryptography.ICryptoTransform transformer =
@@ -432,7 +432,7 @@ namespace Caldavel.FDCPOSLibrary
         {
             byte[] encryptedbytes = System.Convert.FromBase64String(data);
             byte[] decryptedbytes = Decrypt(encryptedbytes);
-            decryptedstring = System.Text.Encoding.UTF8.GetString(decryptedbytes, 0, decryptedbytes.GetLength(0));
+            decryptedstring = decryptedbytes == null ? null : System.Text.Encoding.UTF8.GetString(decryptedbytes, 0, decryptedbytes.GetLength(0));
         }
 
         /// <summary>
@@ -443,7 +443,7 @@ namespace Caldavel.FDCPOSLibrary
         public void Decrypt(byte[] data, out string decryptedstring)
         {
             byte[] decryptedbytes = Decrypt(data);
-            decryptedstring = System.Text.Encoding.UTF8.GetString(decryptedbytes, 0, decryptedbytes.GetLength(0));
+            decryptedstring = decryptedbytes == null ? null : System.Text.Encoding.UTF8.GetString(decryptedbytes, 0, decryptedbytes.GetLength(0));
         }
 
         /// <summary>
@@ -511,6 +511,7 @@ namespace Caldavel.FDCPOSLibrary
                 }
                 catch (System.Exception)
                 {
+                    val = null;
                 }
                 sr.Close();
                 cryptostream.Close();
@@ -534,9 +535,9 @@ namespace Caldavel.FDCPOSLibrary
     public static class FDCConvert
     {
         /// <summary>
-        /// Format provider for generating or parsing numeric strings.
+        /// Format provider for generating or parsing numeric strings, with the default separators below.
         /// </summary>
-        public static NumberFormatInfo nfi = new NumberFormatInfo();
+        public static NumberFormatInfo nfi = new NumberFormatInfo() { NumberDecimalSeparator = ",", NumberGroupSeparator = "" };
         
        
         /// <summary>
@@ -680,7 +681,7 @@ namespace Caldavel.FDCPOSLibrary
             if (sOverallResult == OverallResult.NoData.ToString()) return OverallResult.NoData;
             if (sOverallResult == OverallResult.NoLogon.ToString()) return OverallResult.NoLogon;
             if (sOverallResult == OverallResult.AuthentificationError.ToString()) return OverallResult.AuthentificationError;
-            return OverallResult.Success;
+            return OverallResult.Failure;
         }
     }
 

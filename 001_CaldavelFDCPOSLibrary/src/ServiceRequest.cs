@@ -109,10 +109,8 @@ namespace Caldavel.FDCPOSLibrary
         {
             lock (requestIDConterLock)
             {
-                // Because requestIDConter is an int, it can never reach the 2^32-1 limit, so the
-                // wrap back to 1 never runs. Incrementing past int.MaxValue (2147483647) gives a
-                // negative number, or throws if the build uses checked arithmetic.
-                if (requestIDConter < Math.Pow(2, 32) - 1)
+                // After int.MaxValue (2147483647) the numbering wraps back to 1.
+                if (requestIDConter < int.MaxValue)
                     requestIDConter++;
                 else
                     requestIDConter = 1;
