@@ -297,7 +297,7 @@ namespace Communicator
                     "\r\n will treat as tcp connection broken...");
                 // A read left pending on a client that a reconnect has since replaced says nothing
                 // of the current link.
-                if (temp != null && temp.Item1 != this.tcpClient) return;
+                if (temp.Item1 != this.tcpClient) return;
                 OnDisconnected?.Invoke(this, null);
                 isTcpBroken = true;
                 return;
@@ -320,9 +320,10 @@ namespace Communicator
                     lock (syncObject_Deserialize) { 
                         continueParseStack.Clear();
 
-                        deserializeParser.Deserialize(bytes.Take(count).ToArray());
+                        var data = bytes.Take(count).ToArray();
+                        deserializeParser.Deserialize(data);
                         foreach (var m in continueParseStack)
-                            OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], T>() { Data = bytes.Take(count).ToArray(), Message = (T)m });
+                            OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], T>() { Data = data, Message = (T)m });
                     }
                 }
                 catch (Exception ex)
