@@ -160,8 +160,7 @@ namespace Caldavel.FDCPOSLibrary
             // the XML.
             FDCMessageFDCdataBasic fdcData = new FDCMessageFDCdataBasic();
             fdcData.FDCTimeStamp = FDCConvert.ToString(DateTime.Now);
-            FDCMessageFDCdataBasic[] fdcDatas = { fdcData };
-            this.FDCdata = fdcDatas;
+            this.FDCdata = new FDCMessageFDCdataBasic[] { fdcData };
         }
     }
 

@@ -175,10 +175,7 @@ namespace Caldavel.FDCPOSLibrary
         /// <returns>Always 0.</returns>
         public static ushort CalculateCRC(string data)
         {
-            ushort ret = 0x0000;
-
-
-            return ret;
+            return 0x0000;
         }
 
         /// <summary>
@@ -191,8 +188,7 @@ namespace Caldavel.FDCPOSLibrary
         /// <returns>Always 0.</returns>
         public static ushort CalculateCRC(int deviceId, long transactionId, double amount, double volume)
         {
-            ushort ret = 0x0000;
-           return ret;
+            return 0x0000;
         }
 
       
@@ -207,8 +203,7 @@ namespace Caldavel.FDCPOSLibrary
         /// <returns>Always true.</returns>
         public static bool checkCRC(ushort CRC, int deviceId, long transactionId, double amount, double volume)
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
 
     }
@@ -219,7 +214,7 @@ namespace Caldavel.FDCPOSLibrary
     public class Crc16Ccitt
     {
         // Poly: x16 + x12 + x5 + 1 (0x1021)
-        private ushort poly = 4129;
+        private ushort poly = 0x1021;
         private ushort[] table = new ushort[256];
         private ushort initialValue = 0;
 
@@ -367,8 +362,7 @@ namespace Caldavel.FDCPOSLibrary
                 if (databytes == null) return null;
                 System.Security.Cryptography.ICryptoTransform transformer =
                     cryptic.CreateEncryptor();
-                byte[] buffer = transformer.TransformFinalBlock(databytes, 0, databytes.GetLength(0));
-                return buffer;
+                return transformer.TransformFinalBlock(databytes, 0, databytes.GetLength(0));
             }
             catch (System.Security.Cryptography.CryptographicException )
             {
@@ -468,9 +462,8 @@ namespace Caldavel.FDCPOSLibrary
             {
                 System.Security.Cryptography.ICryptoTransform decrypter =
                     cryptic.CreateDecryptor();
-                byte[] buffer = decrypter.TransformFinalBlock(
+                return decrypter.TransformFinalBlock(
                     data, 0, data.Length);
-                return buffer;
             }
             catch (System.Security.Cryptography.CryptographicException )
             {
@@ -602,8 +595,7 @@ namespace Caldavel.FDCPOSLibrary
         /// <returns>The string representation with NumberDecimalSeparator.</returns>
         public static string ToString(decimal dec)
         {
-            string ret = Convert.ToString(dec, nfi);
-            return ret;
+            return Convert.ToString(dec, nfi);
         }
 
         /// <summary>
@@ -613,8 +605,7 @@ namespace Caldavel.FDCPOSLibrary
         /// <returns>The string representation with NumberDecimalSeparator.</returns>
         public static string ToString(double doubl)
         {
-            string ret = Convert.ToString(doubl, nfi);
-            return ret;
+            return Convert.ToString(doubl, nfi);
         }
 
         /// <summary>
@@ -643,8 +634,7 @@ namespace Caldavel.FDCPOSLibrary
         public static double ToDouble(string str)
         {
             if ((str == null) || (str == "")) return 0.0;
-            double ret = Convert.ToDouble(str, nfi);
-            return ret;
+            return Convert.ToDouble(str, nfi);
         }
 
         /// <summary>
@@ -655,8 +645,7 @@ namespace Caldavel.FDCPOSLibrary
         public static decimal ToDecimal(string str)
         {
             if ((str == null) || (str == "")) return 0m;
-            decimal ret = Convert.ToDecimal(str, nfi);
-            return ret;
+            return Convert.ToDecimal(str, nfi);
         }
 
         /// <summary>

@@ -335,11 +335,9 @@ namespace Caldavel.FDCPOSLibrary
            // held for a while carries the earlier time.
            item.FDCTimeStamp = FDCConvert.ToString(System.DateTime.Now);
 
-           var newFDCdataField = new ServiceResponseFDCdataBasic[] { item };
-
            // Because RequestType is never set here, it stays null unless the caller assigns it. A
            // null attribute is left out of the XML.
-           FDCdata = newFDCdataField;
+           FDCdata = new ServiceResponseFDCdataBasic[] { item };
         }
                 
         /// <remarks/>
