@@ -69,11 +69,11 @@ namespace Communicator
                 foreach (var m in arg.Messages)
                 {
                     if (arg.ContinueToParse)
-                        continueParseStack.Add(m);
+                        continueParseMessages.Add(m);
                 }
             };
 
-            //Step2.  Setup Singleton Tcp server&client which will used for just receiving tqc pump's heartbeat
+            //Setup Singleton Tcp server&client which will used for just receiving tqc pump's heartbeat
             SingletonHeartBeatAndTcpServerCommunicator.Default.OnDataReceived += (s, a) =>
             {
                 // Heartbeats carry the "UDP_HeartBeat," prefix followed by the sender address, which
@@ -113,10 +113,10 @@ namespace Communicator
                     {
                         // The list is cleared before each buffer, so it only holds messages from
                         // the most recent Deserialize call.
-                        continueParseStack.Clear();
+                        continueParseMessages.Clear();
 
                         deserializeParser.Deserialize(a.Data);
-                        foreach (var m in continueParseStack)
+                        foreach (var m in continueParseMessages)
                             OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], T>() { Data = a.Data, Message = (T)m });
                     }
                     #endregion
@@ -162,7 +162,7 @@ namespace Communicator
         /// </summary>
         DateTime lastHeartbeatReceivedTime = DateTime.Now;
 
-        private List<MessageTemplateBase> continueParseStack = new List<MessageTemplateBase>();
+        private List<MessageTemplateBase> continueParseMessages = new List<MessageTemplateBase>();
 
         public event EventHandler OnConnected;
         public event EventHandler OnDisconnected;
@@ -278,14 +278,14 @@ namespace Communicator
         {
             logger.Info("How the sending TCP channel received data from TQC pump????!!!!" + pumpServerTcpListeningIpAddress);
 
-            Tuple<TcpClient, byte[]> temp = null;
+            Tuple<TcpClient, byte[]> readState = null;
             byte[] bytes = null; int count = 0;
             try
             {
-                temp = (Tuple<TcpClient, byte[]>)ar.AsyncState;
-                bytes = temp.Item2;
+                readState = (Tuple<TcpClient, byte[]>)ar.AsyncState;
+                bytes = readState.Item2;
 
-                count = temp.Item1.Client.EndReceive(ar);
+                count = readState.Item1.Client.EndReceive(ar);
 
                 // A zero-byte read means the peer closed the connection. It is turned into an
                 // exception so that it takes the disconnect path.
@@ -297,7 +297,7 @@ namespace Communicator
                     "\r\n will treat as tcp connection broken...");
                 // A read left pending on a client that a reconnect has since replaced says nothing
                 // of the current link.
-                if (temp.Item1 != this.tcpClient) return;
+                if (readState.Item1 != this.tcpClient) return;
                 OnDisconnected?.Invoke(this, null);
                 isTcpBroken = true;
                 return;
@@ -310,19 +310,19 @@ namespace Communicator
                 // fresh buffer. The pending read can therefore never overwrite bytes that are
                 // still being parsed.
                 byte[] buffer = new byte[tcpReceiveBufferSize];
-                temp.Item1.GetStream().BeginRead(buffer, 0, tcpReceiveBufferSize, Unexpected_Tcp_DataReceived, new Tuple<TcpClient, byte[]>(temp.Item1, buffer));
+                readState.Item1.GetStream().BeginRead(buffer, 0, tcpReceiveBufferSize, Unexpected_Tcp_DataReceived, new Tuple<TcpClient, byte[]>(readState.Item1, buffer));
                 #endregion
 
                 #region Handle TCP
-                logger.Debug($"Unexpected TCP from " + temp.Item1.Client.RemoteEndPoint.ToString() + " <---Incoming: 0x" + bytes.Take(count).ToHexLogString());
+                logger.Debug($"Unexpected TCP from " + readState.Item1.Client.RemoteEndPoint.ToString() + " <---Incoming: 0x" + bytes.Take(count).ToHexLogString());
                 try
                 {
                     lock (syncObject_Deserialize) { 
-                        continueParseStack.Clear();
+                        continueParseMessages.Clear();
 
                         var data = bytes.Take(count).ToArray();
                         deserializeParser.Deserialize(data);
-                        foreach (var m in continueParseStack)
+                        foreach (var m in continueParseMessages)
                             OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], T>() { Data = data, Message = (T)m });
                     }
                 }
@@ -499,13 +499,13 @@ namespace Communicator
                 try
                 {
                     logger.Info("Accepting a TQC pump tcp client");
-                    TcpListener temp = (TcpListener)ar.AsyncState;
-                    TcpClient tcpClient = temp.EndAcceptTcpClient(ar);
+                    TcpListener listener = (TcpListener)ar.AsyncState;
+                    TcpClient tcpClient = listener.EndAcceptTcpClient(ar);
                     OnConnected?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Sender = (tcpClient.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString() });
 
                     // Accepting goes on for further clients. Each accepted client gets its own
                     // read loop, and clients are told apart only by remote address.
-                    tcpListener.BeginAcceptTcpClient(Tcp_ClientAccepted, temp);
+                    tcpListener.BeginAcceptTcpClient(Tcp_ClientAccepted, listener);
 
                     logger.Info("Accepted a TQC pump tcp client from: " + tcpClient.Client.RemoteEndPoint.ToString());
                     //first 1500 is enough 
@@ -521,12 +521,12 @@ namespace Communicator
 
             private void Tcp_DataReceived(IAsyncResult ar)
             {
-                Tuple<TcpClient, byte[]> temp = ar.AsyncState as Tuple<TcpClient, byte[]>;
-                byte[] bytes = temp.Item2;
+                Tuple<TcpClient, byte[]> readState = ar.AsyncState as Tuple<TcpClient, byte[]>;
+                byte[] bytes = readState.Item2;
                 int count = 0;
                 try
                 {
-                    count = temp.Item1.Client.EndReceive(ar);
+                    count = readState.Item1.Client.EndReceive(ar);
 
                     if (count == 0) throw new Exception("tcp client received 0 count data which indicates the connection is broken");
                 }
@@ -534,8 +534,8 @@ namespace Communicator
                 {
                     logger.Info("Tcp client EndReceive exceptioned: " + ex + "\r\n will close this tcp client");
                     // RemoteEndPoint is read before Close, since a closed socket throws on it.
-                    var sender = (temp.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString();
-                    temp.Item1.Client.Close();
+                    var sender = (readState.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString();
+                    readState.Item1.Client.Close();
                     OnDisconnected?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Sender = sender });
                     return;
                 }
@@ -544,17 +544,17 @@ namespace Communicator
                 {
                     #region Continue async read tcp data
                     byte[] buffer = new byte[tcpReceiveBufferSize];
-                    temp.Item1.GetStream().BeginRead(buffer, 0, tcpReceiveBufferSize, Tcp_DataReceived, new Tuple<TcpClient, byte[]>(temp.Item1, buffer));
+                    readState.Item1.GetStream().BeginRead(buffer, 0, tcpReceiveBufferSize, Tcp_DataReceived, new Tuple<TcpClient, byte[]>(readState.Item1, buffer));
 
                     #endregion
 
                     #region Handle TCP
-                    logger.Debug("TCP from " + temp.Item1.Client.RemoteEndPoint.ToString() + " <---Incoming: 0x" + bytes.Take(count).ToHexLogString());
+                    logger.Debug("TCP from " + readState.Item1.Client.RemoteEndPoint.ToString() + " <---Incoming: 0x" + bytes.Take(count).ToHexLogString());
                     try
                     {
                         // The sender is the remote IP alone, without a port or prefix. Subscribers
                         // match on this to tell TCP data from heartbeats.
-                        OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Data = bytes.Take(count).ToArray(), Message = bytes.Take(count).ToArray(), Sender = (temp.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString() });
+                        OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Data = bytes.Take(count).ToArray(), Message = bytes.Take(count).ToArray(), Sender = (readState.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString() });
                     }
                     catch (Exception ex)
                     {
@@ -566,8 +566,8 @@ namespace Communicator
                 }
                 catch (Exception ex)
                 {
-                    var sender = (temp.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString();
-                    temp.Item1.Client.Close();
+                    var sender = (readState.Item1.Client.RemoteEndPoint as System.Net.IPEndPoint)?.Address.ToString();
+                    readState.Item1.Client.Close();
                     logger.Error(" Exception in Tcp_DataReceived(...):\r\n" + ex.ToString());
                     OnDisconnected?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Sender = sender });
                 }
@@ -594,12 +594,12 @@ namespace Communicator
                     if (!disableUdpLogs) logger.Debug("Udp(from " + broadcastHeartBeatReceiveEP.Address.ToString() + ":" + broadcastHeartBeatReceiveEP.Port 
                         + ") <---Incoming: 0x" + bytes.ToHexLogString());
 
-                    string[] sliptedAddress = broadcastHeartBeatReceiveEP.Address.ToString().Split('.');
+                    string[] splitAddress = broadcastHeartBeatReceiveEP.Address.ToString().Split('.');
                     // The first four payload bytes should equal the sender's IPv4 octets. A
                     // mismatch is only logged, and the heartbeat is still passed on. A payload
                     // shorter than four bytes throws and is logged by the catch below.
-                    if (Int32.Parse(sliptedAddress[0]) != bytes[0] || Int32.Parse(sliptedAddress[1]) != bytes[1] || Int32.Parse(sliptedAddress[2]) != bytes[2]
-                        || Int32.Parse(sliptedAddress[3]) != bytes[3])
+                    if (Int32.Parse(splitAddress[0]) != bytes[0] || Int32.Parse(splitAddress[1]) != bytes[1] || Int32.Parse(splitAddress[2]) != bytes[2]
+                        || Int32.Parse(splitAddress[3]) != bytes[3])
                     {
                         logger.Error("HeartBeat msg 0x" + bytes.ToHexLogString() + " send from " + broadcastHeartBeatReceiveEP.Address.ToString() + " does not Match itself ip address, check TQC side configuration(do nothing here)!");
                     }
