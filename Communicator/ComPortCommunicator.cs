@@ -42,9 +42,9 @@ namespace Communicator
             this.comPort = new SerialPort(
                     comPortName,
                     baudRate,
-                    (Parity)Enum.Parse(typeof(Parity), parity.ToString()),
+                    (Parity)parity,
                     dataBit,
-                    (StopBits)Enum.Parse(typeof(StopBits), stopBits.ToString()))
+                    (StopBits)stopBits)
             {
                 // Both timeouts are in milliseconds, so a stalled write gives up after five
                 // seconds and surfaces as a TimeoutException in Write.

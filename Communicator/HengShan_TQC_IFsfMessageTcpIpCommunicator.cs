@@ -604,9 +604,7 @@ namespace Communicator
                         logger.Error("HeartBeat msg 0x" + bytes.ToHexLogString() + " send from " + broadcastHeartBeatReceiveEP.Address.ToString() + " does not Match itself ip address, check TQC side configuration(do nothing here)!");
                     }
 
-                    EventHandler<CommunicatorEventArg<byte[], byte[]>> dataReceived = OnDataReceived;
-                    if (dataReceived != null)
-                        dataReceived(this, new CommunicatorEventArg<byte[], byte[]>() { Data = bytes, Message = bytes, Sender = "UDP_HeartBeat," + broadcastHeartBeatReceiveEP.Address.ToString() });
+                    OnDataReceived?.Invoke(this, new CommunicatorEventArg<byte[], byte[]>() { Data = bytes, Message = bytes, Sender = "UDP_HeartBeat," + broadcastHeartBeatReceiveEP.Address.ToString() });
                 }
                 catch (Exception ex)
                 {

@@ -57,8 +57,7 @@ namespace Communicator.HttpServerWebApiCommunicator
             }
             // TryAdd returns false when a reply with the same Id is already queued; the earlier
             // reply stays and this one is not stored.
-            bool re = outgoingQueue.TryAdd(message.Id, new Tuple<DateTime, BaseHttpMessage<string>>(DateTime.Now, message));
-            return re;
+            return outgoingQueue.TryAdd(message.Id, new Tuple<DateTime, BaseHttpMessage<string>>(DateTime.Now, message));
         }
 
         public bool Write(BaseHttpMessage<string> message, object extraControlParameter)
