@@ -28,10 +28,10 @@ namespace DeviceProcessor
             EventHandler eventHandler = null;
             eventHandler = (s, a) =>
             {
-                Incoming<TMessage> h = s as Incoming<TMessage>;
+                Incoming<TMessage> incoming = s as Incoming<TMessage>;
                 // Called with each incoming message, so responseCapture must return false for
                 // unrelated traffic.
-                if (responseCapture(request, h.Message))
+                if (responseCapture(request, incoming.Message))
                 {
                     context.Incoming.OnMessageIncoming -= eventHandler;
                     // A reply and the timer can race on different threads; the compare-exchange
@@ -40,7 +40,7 @@ namespace DeviceProcessor
                     {
                         // Keeps the captured reply from also being processed by the handler.
                         context.Incoming.DisablePropagate = true;
-                        callback(h.Message);
+                        callback(incoming.Message);
                     }
                     
                 }
@@ -48,12 +48,12 @@ namespace DeviceProcessor
             // The subscription is made and the timer started before writing, so a fast reply
             // cannot be missed.
             context.Incoming.OnMessageIncoming += eventHandler;
-            System.Timers.Timer _ = new System.Timers.Timer(timeout);
-            _.Elapsed += (__, ___) =>
+            System.Timers.Timer timer = new System.Timers.Timer(timeout);
+            timer.Elapsed += (_, __) =>
             {
                 // The timer is stopped so it fires only once. It still runs after a reply has been
                 // captured, and its callback is then skipped by the guard.
-                _.Stop();
+                timer.Stop();
                 context.Incoming.OnMessageIncoming -= eventHandler;
                 if (Interlocked.CompareExchange(ref isCallbackCalled, 1, 0) == 0)
                 {
@@ -62,7 +62,7 @@ namespace DeviceProcessor
                 }
 
             };
-            _.Start();
+            timer.Start();
             OnWriting?.Invoke(this, new OutgoingEventArg<TMessage>() { Message = request });
         }
 
