@@ -14,7 +14,7 @@ namespace ZenleVia
     {
         private readonly SizableWindow<byte> window;
 
-        private string loggerAppendix = "ZenleVia msgCutter ";
+        private string loggerPrefix = "ZenleVia msgCutter ";
 
         public event EventHandler OnMessageCut;
         public byte[] Message { get; private set; }
@@ -40,11 +40,11 @@ namespace ZenleVia
                     case State.Uninitialized :
                         // Bytes before a 0xFA start byte are dropped one window at a time until a
                         // frame start appears.
-                        if (System.Linq.Enumerable.First(data) == 0xFA)
+                        if (data.First() == 0xFA)
                         {
                             window.NewSize = 2;
                             nextState = State.PrefixReady;
-                            innerLogger.Debug( $"{loggerAppendix} state is State.Uninitialized and next is 0xFF, switch to LengthReady");
+                            innerLogger.Debug( $"{loggerPrefix} state is State.Uninitialized and next is 0xFF, switch to LengthReady");
                         }
                         else
                             window.Clear();
@@ -54,13 +54,13 @@ namespace ZenleVia
                         // otherwise both bytes are dropped and the search restarts.
                         if (window.Count(h => h == 0xFA) == 1)
                         {
-                            innerLogger.Debug( $"{loggerAppendix} 1 time of 0xFA in header window, valid starter, switch to LengthReady");
+                            innerLogger.Debug( $"{loggerPrefix} 1 time of 0xFA in header window, valid starter, switch to LengthReady");
                             nextState = State.LengthReady;
                             window.NewSize = 4;
                         }
                         else
                         {
-                            innerLogger.Debug( $"{loggerAppendix} 2 times of 0xFA in potential header window, drop all and wait...");
+                            innerLogger.Debug( $"{loggerPrefix} 2 times of 0xFA in potential header window, drop all and wait...");
                             nextState = State.Uninitialized;
                             window.Clear();
                         }
@@ -70,7 +70,7 @@ namespace ZenleVia
                         // e.g. 0x00 0x05 gives 4 + 5 + 2 = 11.
                         window.NewSize += window.Skip(2).First() * 256 + window.Skip(3).First() + 2;
                         nextState = State.BodyReady;
-                        innerLogger.Debug( $"{loggerAppendix} MsgBodyLen caculated with: {window.NewSize}");
+                        innerLogger.Debug( $"{loggerPrefix} MsgBodyLen caculated with: {window.NewSize}");
                         break;
                     case State.BodyReady:
                         // Message is copied before Clear so subscribers read the finished frame.
